@@ -1368,12 +1368,11 @@ public class scriptTextos : MonoBehaviour {
 		{
 			// Assigns a reference to the field, not a copy. Any edit made through textos at
 			// runtime also changes this instance's array for as long as the component lives.
-			textos = textosEN;
+			textos = textosES;
 		} 
 		else 
 		{
-			// Taken for every saved value other than exactly "ES". This branch assigns the same
-			// table as the one above.
+			// Taken for every saved value other than exactly "ES".
 			textos = textosEN;
 		}
 		// Needs a guion component on the same GameObject. If none is present, GetComponent returns
