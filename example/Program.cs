@@ -75,7 +75,7 @@ public static class Programa {
 			Console.WriteLine("  scene: " + Engine.SceneName);
 		} else {
 			foreach (GameObject o in mostrados.Except(ahora)) Console.WriteLine("  - " + o.name);
-			foreach (GameObject o in ahora.Except(mostrados)) Console.WriteLine("  + " + o.name);
+			foreach (GameObject o in ahora.Except(mostrados)) Console.WriteLine("  + " + Pantalla.Linea(o));
 		}
 		mostrados = ahora;
 	}
