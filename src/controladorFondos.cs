@@ -149,10 +149,11 @@ public class controladorFondos : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Deactivates only after 1 s so the reverse alpha tween can finish first.
+	/// Deactivates only after 1 s so the reverse alpha tween can finish first, unless the same
+	/// background was shown again meanwhile.
 	/// </summary>
 	IEnumerator desactivar(int id){
 		yield return new WaitForSeconds(1f);
-		fondos[id].SetActive(false);
+		if (id != idActual) fondos[id].SetActive(false);
 	}
 }

@@ -202,10 +202,10 @@ public class controladorPersonajes : MonoBehaviour {
 	
 	/// <summary>
 	/// Waits 1 s so the fade-out finishes before the object is disabled; if the same character is
-	/// shown again within that second it is still switched off.
+	/// shown again within that second it stays on.
 	/// </summary>
 	IEnumerator desactivar(int id){
 		yield return new WaitForSeconds(1f);
-		personajes[id].SetActive(false);
+		if (id != idActual) personajes[id].SetActive(false);
 	}
 }

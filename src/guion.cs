@@ -69,6 +69,11 @@ public class guion : MonoBehaviour {
     /// one line, any other value including the default 0 gives the other.
     /// </summary>
     private int decision;
+    /// <summary>
+    /// The scene that the current avanzar call shows and the opc it was given, set before any jump
+    /// so that guardar stores them and not the jump target.
+    /// </summary>
+    private int escenaMostrada, opcElegida;
     // Use this for initialization
     void Start () {
         // Reloads the scene-181 choice so that scene 695 branches the same way after a restart.
@@ -107,14 +112,15 @@ public class guion : MonoBehaviour {
         contTexto.GetComponent<controladorTexto>().escribir(nombre,texto,tipoDeBotones,opc1,opc2,opc3);
     }
     /// <summary>
-    /// Runs after general.escena++ in avanzar, so subtracting 1 stores the scene that was just
-    /// shown. For example, showing scene 104 leaves escena at 105 and saves 104. On resume that
-    /// scene is shown again and re-applies any jump it makes.
+    /// Stores the scene that was just shown and its opc, even when it jumped. For example, showing
+    /// scene 182 leaves escena at 184 and saves 182. On resume that scene is shown again with the
+    /// same opc, so it takes the same branch and re-applies any jump it makes.
     /// </summary>
     void guardar(){
       // The value is written through PlayerPrefs.SetInt without a Save call here, so it reaches
       // disk whenever Unity flushes PlayerPrefs.
-      PlayerPrefs.SetInt("escena",general.escena-1);
+      PlayerPrefs.SetInt("escena",escenaMostrada);
+      PlayerPrefs.SetInt("opc",opcElegida);
     }
     /// <summary>
     /// Shows a full-screen narration card. tipo 2 is used only for the closing card runs after
@@ -159,6 +165,7 @@ public class guion : MonoBehaviour {
     /// sets 138, and the next tap shows 139's successor logic starting at 139.
     /// </summary>
     public void avanzar(int opc){
+        escenaMostrada=general.escena;opcElegida=opc;
         // Every case compares the same field, and some cases write general.escena. Because this is
         // an else-if chain, a write only takes effect through the increment after the chain, never
         // by re-entering it in the same call.
@@ -921,8 +928,7 @@ public class guion : MonoBehaviour {
         // The page sound plays on every tap, including screamer, calendar and end scenes, on top
         // of any scene-specific one-shot.
         GetComponent<AudioSource>().PlayOneShot(audioPagina);
-        // Must come after the increment, because guardar subtracts 1 to store the scene that was
-        // just shown rather than the next one.
+        // Stores the scene just shown rather than the next one.
         guardar();
     }
 

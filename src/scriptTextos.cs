@@ -1357,7 +1357,7 @@ public class scriptTextos : MonoBehaviour {
 	
 	/// <summary>
 	/// Runs once when the component is first enabled. The table must be assigned before avanzar is
-	/// called, because avanzar(0) is the first point at which the script can read textos.
+	/// called, because the avanzar call below is the first point at which the script can read textos.
 	/// </summary>
 	void Start (){
 		
@@ -1376,8 +1376,8 @@ public class scriptTextos : MonoBehaviour {
 			textos = textosEN;
 		}
 		// Needs a guion component on the same GameObject. If none is present, GetComponent returns
-		// null and this call throws, so the script never starts. The argument 0 is the first index
-		// of the table.
-		GetComponent<guion>().avanzar (0);
+		// null and this call throws, so the script never starts. The saved opc (0 on a first run)
+		// lets a resumed answer scene take the branch that was chosen.
+		GetComponent<guion>().avanzar (PlayerPrefs.GetInt("opc", 0));
 	}
 }

@@ -77,6 +77,14 @@ namespace Tests {
 			// Scene 33 names "vacio" for the character and keeps the background.
 			Assert.DoesNotContain(Escenas.Personajes, n => Objeto(n).activeSelf);
 			Assert.True(Visible("pasadizo"));
+
+			// Shown again within the second that their fade-out takes, they stay.
+			Reabrir(153);
+			Continuar();
+			Pasar(0.6);
+			Tocar("btnContinuar");
+			Asentar();
+			Assert.True(Visible("raguelAvergonzada") && Visible("fondoSalon"));
 		}
 
 		[Fact]
@@ -262,6 +270,18 @@ namespace Tests {
 				consola.Escribir("");
 				Assert.Contains("lblTexto:  No parece mi casa...", consola.Tocar("contIntro"));
 			}
+
+			// A choice's branch and a scene that jumps resume as they were shown.
+			Reabrir(125);
+			Asentar();
+			Tocar("btnOpcion1");
+			Reabrir(PlayerPrefs.GetInt("escena", -1));
+			Asentar();
+			Assert.Equal(" Ahh si, está libre.", Texto("lblTexto"));
+			Reabrir(182);
+			Reabrir(PlayerPrefs.GetInt("escena", -1));
+			Asentar();
+			Assert.StartsWith(" Es típico de un criminal", Texto("lblTexto"));
 		}
 
 		[Fact]
