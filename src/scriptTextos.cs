@@ -16,7 +16,7 @@ public class scriptTextos : MonoBehaviour {
 	public static string[] textos;
 
 	/// <summary>
-	/// Spanish table. Its entries are matched by position with the entries of textosEN. Inserting,
+	/// Spanish table. Its entries are matched by position with the entries of textosZH. Inserting,
 	/// removing or reordering a line here shifts every later index by one unless the same change is
 	/// made in the other table at the same place. Entry 0 is a single space, so index 0 is a valid,
 	/// blank line. The string.Empty entries and the blank " " entries hold their index positions
@@ -692,7 +692,7 @@ public class scriptTextos : MonoBehaviour {
 	/// ¿Raguel?", are the same text in both tables. They must still stay at their positions so that
 	/// the later entries remain aligned.
 	/// </summary>
-	private string[] textosEN =
+	private string[] textosZH =
 					{
 					" ",
 					" 此 游 戏 可 以 自 动 保 存 你的游 戏 进 度，请 谨 慎 回 答 每 个 问 题，因 为 除 非 游 戏 结 束，否 则 你 是 没 有 回 档 机 会的",
@@ -1373,7 +1373,7 @@ public class scriptTextos : MonoBehaviour {
 		else 
 		{
 			// Taken for every saved value other than exactly "ES".
-			textos = textosEN;
+			textos = textosZH;
 		}
 		// Needs a guion component on the same GameObject. If none is present, GetComponent returns
 		// null and this call throws, so the script never starts. The saved opc (0 on a first run)
