@@ -28,7 +28,7 @@ public class contFinal : MonoBehaviour {
 	}
 
 	IEnumerator secuencia(){
-		lblTexto.GetComponent<UILabel> ().text = string.Empty + scriptTextos.textos [574];
+		lblTexto.GetComponent<UILabel> ().text = scriptTextos.textos [574];
 		fondoConclusion.SetActive (true);
 		fondoConclusion.GetComponent<TweenPosition> ().PlayForward ();
 		yield return new WaitForSeconds (2f);
