@@ -7,7 +7,7 @@ using static Tests.Escena;
 namespace Tests {
 
 	/// <summary>
-	/// The jobs of the game, one test each, then the branches they rest on. Engine, statics and
+	/// What the game does, one test each, then the branches it rests on. Engine, statics and
 	/// preferences are shared, so xunit.runner.json runs the tests one at a time.
 	/// </summary>
 	public class JuegoTests {
